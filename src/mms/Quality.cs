@@ -1,0 +1,17 @@
+using System;
+using System.Xml.Serialization;
+
+namespace pmclient.cs.mms {
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.832")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.bpo.hp.com/EngineOperations")]
+    public enum Quality {
+        
+        /// <remarks/>
+        BEST,
+        
+        /// <remarks/>
+        LOW,
+    }
+}

@@ -1,0 +1,19 @@
+namespace pmclient.cs.rms {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.832")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.bpo.hp.com/RemoteManagement")]
+    public enum CalibrationType {
+        
+        [System.Xml.Serialization.XmlEnumAttribute("CALIBRATION-ALIGNMENT")]
+        CALIBRATIONALIGNMENT,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("CALIBRATION-ADVANCE")]
+        CALIBRATIONADVANCE,
+        
+        [System.Xml.Serialization.XmlEnumAttribute("CALIBRATION-COLOR")]
+        CALIBRATIONCOLOR,
+    }
+}

@@ -62,9 +62,11 @@ namespace hp.hpdmmi {
             char[] BLANK = {'\t'};
             char[] WHITE = {' ', '\t'};
 
-            // Console.ReadLine returns null at end of input, so the Trim call below throws once
-            // the host closes stdin.
+            // Console.ReadLine returns null at end of input (the host closed stdin), which ends
+            // the loop as "exit" does.
             string line = Console.ReadLine();
+            if (line == null)
+                return new string[] {"exit"};
             ArrayList list = new ArrayList();
             line = line.TrimEnd(WHITE).TrimStart(WHITE);
             while(line.Length > 0) {
@@ -77,9 +79,9 @@ namespace hp.hpdmmi {
                 // With a quote and no closing quote, end is the line length and the field keeps
                 // everything after the opening quote.
                 list.Add(line.Substring(hasQuote, end-hasQuote));
-                // Removes the closing quote as well (end+hasQuote) before trimming. With no
-                // closing quote, end+hasQuote is past the end of the line and Remove throws.
-                line = line.Remove(0,end+hasQuote).TrimStart(WHITE);
+                // Removes the closing quote as well (end+hasQuote) before trimming, or the rest of
+                // the line when there is no closing quote.
+                line = line.Remove(0,Math.Min(end+hasQuote, line.Length)).TrimStart(WHITE);
             }
 
             return (string[])list.ToArray(typeof(string));
@@ -130,9 +132,9 @@ namespace hp.hpdmmi {
 
             writests('c');
             // Anything but exactly four fields is rejected. With more than four, args[4] is the
-            // first extra field.
+            // first extra field; with four, the wrong keyword args[2] is.
             if (args.Length != 4 || args[2].ToLower() != "from") {
-                Console.WriteLine(args.Length < 4 ? "ERROR: Missing required argument" : "ERROR: Unexpected parameter - " + args[4]);
+                Console.WriteLine(args.Length < 4 ? "ERROR: Missing required argument" : "ERROR: Unexpected parameter - " + args[args.Length == 4 ? 2 : 4]);
                 writeens(r_er);
                 return;
             }
@@ -284,15 +286,12 @@ namespace hp.hpdmmi {
             try {
 	    		Outcome result;
             	string base64 = service.getProfile(id, k, out result);
-            	// Decoding happens before the Outcome check. If the server returns a null or
-            	// malformed string on failure, this throws and the generic error is reported
-            	// instead of the Outcome text.
-            	byte[] profileData = Convert.FromBase64String(base64);
                 if (result != Outcome.OK) {
                     error(result);
                     writeens(r_er);
                     return;
                 }
+            	byte[] profileData = Convert.FromBase64String(base64);
 
                 Console.WriteLine("got profile", id);
             	// FileMode.Create overwrites an existing file at path. If Write throws, the stream
@@ -387,7 +386,7 @@ namespace hp.hpdmmi {
         private void calibrate(string[] args) {
             if (args.Length != 4 || args[2].ToLower() != "for") {
                 writests('a');
-                Console.WriteLine(args.Length < 4 ? "ERROR: Missing required argument" : "ERROR: Unexpected parameter - " + args[4]);
+                Console.WriteLine(args.Length < 4 ? "ERROR: Missing required argument" : "ERROR: Unexpected parameter - " + args[args.Length == 4 ? 2 : 4]);
                 writeens(r_er);
                 return;
             }
@@ -434,10 +433,8 @@ namespace hp.hpdmmi {
                     // limit on how long it runs.
                     job = calibrations.getJobInfo(job.jobid, out result);
                     if (result != Result.RESULTOK) {
-                        // Here the error text is written before the 'a' frame opens, unlike the
-                        // other failure paths.
-                        error(result);
                         writests('a');
+                        error(result);
                         writeens(r_er);
                         break;
                     }

@@ -294,11 +294,10 @@ namespace hp.hpdmmi {
             	byte[] profileData = Convert.FromBase64String(base64);
 
                 Console.WriteLine("got profile", id);
-            	// FileMode.Create overwrites an existing file at path. If Write throws, the stream
-            	// is not closed here.
-            	FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write);
-            	fs.Write(profileData, 0, profileData.Length);
-            	fs.Close();
+            	// FileMode.Create overwrites an existing file at path. The stream is closed even if
+            	// Write throws.
+            	using (FileStream fs = new FileStream(path, FileMode.Create, FileAccess.Write))
+            	    fs.Write(profileData, 0, profileData.Length);
                 writeens(r_ok);
             } catch(Exception pex) {
                 Console.WriteLine("ERROR: Unable get profile - {0}", pex.ToString());
@@ -324,9 +323,7 @@ namespace hp.hpdmmi {
                     return;
                 }
             } catch (Exception pex) {
-                // Exceptions here open a second frame tagged 'a' inside the open 'l' frame, while
-                // Outcome failures close the 'l' frame directly.
-                writests('a');
+                // Exceptions close the open 'l' frame, as Outcome failures do.
                 Console.WriteLine("ERROR: Unable to getMediumCategoryList - {0}", pex.ToString());
                 writeens(r_er);
                 return;
@@ -373,7 +370,6 @@ namespace hp.hpdmmi {
 
                 writeens(r_ok);
             } catch(Exception pex) {
-                writests('a');
                 Console.WriteLine("ERROR: Unable to getMediumList - {0}", pex.ToString());
                 writeens(r_er);
             }
